@@ -1,0 +1,10 @@
+public enum TutorialStepType
+{
+  DrawCardFromDeck,
+  OpponentAction,
+  SetupAction,
+  TextPopup,
+  Wait,
+  UserAction,
+  DieRollResult
+}
